@@ -1,0 +1,4 @@
+public class PlayServicesManager {
+	public static PlayServicesManager Instance = new PlayServicesManager();
+	public bool isLoggedIn;
+}
