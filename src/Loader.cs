@@ -53,6 +53,7 @@ public class Loader : MonoBehaviour {
 				LeaderboardCollection.Public,
 				LeaderboardTimeSpan.AllTime,
 				(data) => {
+					if (data.PlayerScore == null) return;
 					int score = (int)data.PlayerScore.value;
 
 					Debug.Log("Le score : " + score);
